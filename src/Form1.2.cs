@@ -643,7 +643,12 @@ namespace CiYuZuHe
                     }
                     // Contains scans the whole result list, so each attempt costs time in
                     // proportion to the results already kept. If no checked list has words, every
-                    // attempt yields an empty string and only one is kept.
+                    // attempt yields an empty string and only one is kept. Each word was added
+                    // after a separator, so the leading one is dropped.
+                    if (0 < sTmpCiYu.Length)
+                    {
+                        sTmpCiYu = sTmpCiYu.Substring(gsLianJieFu.Length);
+                    }
                     if (false == glistsResult.Contains(sTmpCiYu))
                     {
                         glistsResult.Add(sTmpCiYu);
@@ -700,6 +705,10 @@ namespace CiYuZuHe
                         }
                         nTmpCount = listTmp.Count;
                     }
+                    if (0 < sTmpCiYu.Length)
+                    {
+                        sTmpCiYu = sTmpCiYu.Substring(gsLianJieFu.Length);
+                    }
                     if(false == glistsResult.Contains(sTmpCiYu))
                     {
                         glistsResult.Add(sTmpCiYu);
@@ -711,7 +720,8 @@ namespace CiYuZuHe
                 }
             }           
             // Every new combination starts with status 0, the same value LoadZuHe puts into the
-            // to-do list.
+            // to-do list. ZuHe.txt gets one "combination:status" line each, the form that LoadZuHe
+            // and FormShaiXuan read.
             glistSTZuHe.Clear();
             foreach (var item in glistsResult)
             {
@@ -729,7 +739,7 @@ namespace CiYuZuHe
                 this.Invoke(new EventHandler((a, b) => {
                     listBoxZuHe.Items.Add(stTmp1.sZuHe); 
                 }));
-                sContent.Append(stTmp1.sZuHe + "\r\n");
+                sContent.Append(stTmp1.sZuHe + ":" + stTmp1.nStatus.ToString() + "\r\n");
             }
             // The file is overwritten on every run (append = false). Encoding.UTF8 writes a byte
             // order mark first.

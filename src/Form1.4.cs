@@ -325,6 +325,10 @@ namespace CiYuZuHe
 				listBoxCiYu10.Font = dlg.Font;
 				listBoxCiYu11.Font = dlg.Font;
 				listBoxCiYu12.Font = dlg.Font;
+				listBoxCiYu13.Font = dlg.Font;
+				listBoxCiYu14.Font = dlg.Font;
+				listBoxCiYu15.Font = dlg.Font;
+				listBoxCiYu16.Font = dlg.Font;
 			}
 		}
 		

@@ -6,11 +6,97 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using Microsoft.Win32;
 
 namespace CiYuZuHe
 {
     public partial class Form1 : Form
     {
+        private ConfigFile cf = ConfigFile.Instanse; //读写配置文件
+        private bool gbRegistered = false; //是否已经注册
+        private List<string> glistsCiYu1 = new List<string>();//词语1
+        private List<string> glistsCiYu2 = new List<string>();//词语2
+        private List<string> glistsCiYu3 = new List<string>();//词语3
+        private List<string> glistsCiYu4 = new List<string>();//词语4
+        private List<string> glistsCiYu5 = new List<string>();//词语5
+        private List<string> glistsCiYu6 = new List<string>();//词语6
+        private List<string> glistsCiYu7 = new List<string>();//词语7
+        private List<string> glistsCiYu8 = new List<string>();//词语8
+        private List<string> glistsCiYu9 = new List<string>();//词语9
+        private List<string> glistsCiYu10 = new List<string>();//词语10
+        private List<string> glistsCiYu11 = new List<string>();//词语11
+        private List<string> glistsCiYu12 = new List<string>();//词语12
+        private List<string> glistsCiYu13 = new List<string>();//词语13
+        private List<string> glistsCiYu14 = new List<string>();//词语14
+        private List<string> glistsCiYu15 = new List<string>();//词语15
+        private List<string> glistsCiYu16 = new List<string>();//词语16
+        private List<string>[] gListListCiYuArray; //16列词语，按列的顺序
+        private ListBox[] gListBoxs; //16列的列表
+        private Label[] gLabels; //16列的标题
+        private CheckBox[] gCheckBoxs; //16列的勾选框
+        private TextBox[] gTextBoxs; //16列的列名
+        private Label[] glblListBoxs; //16列的词语个数
+        private List<int> gListIndex = new List<int>(); //勾选的列，0为列1
+        private List<string> glistsResult = new List<string>();//组合结果
+        private List<string> glistsZuHe = new List<string>();//中间过渡
+        private List<STZuHe> glistSTZuHe = new List<STZuHe>();//组合结果及筛选状态
+        private System.Threading.Thread gThread; //组合线程
+        private int gnCount1 = 0; //列表1的词个数
+        private int gnCount2 = 0; //列表2的词个数
+        private string gsLianJieFu = string.Empty; //连接符
+        private bool gbQuChong = false; //是否去重
+
+        public Form1()
+        {
+            InitializeComponent();
+            gListListCiYuArray = new List<string>[] { glistsCiYu1, glistsCiYu2, glistsCiYu3, glistsCiYu4, glistsCiYu5, glistsCiYu6, glistsCiYu7, glistsCiYu8, glistsCiYu9, glistsCiYu10, glistsCiYu11, glistsCiYu12, glistsCiYu13, glistsCiYu14, glistsCiYu15, glistsCiYu16 };
+            gListBoxs = new ListBox[] { listBoxCiYu1, listBoxCiYu2, listBoxCiYu3, listBoxCiYu4, listBoxCiYu5, listBoxCiYu6, listBoxCiYu7, listBoxCiYu8, listBoxCiYu9, listBoxCiYu10, listBoxCiYu11, listBoxCiYu12, listBoxCiYu13, listBoxCiYu14, listBoxCiYu15, listBoxCiYu16 };
+            gLabels = new Label[] { label1, label2, label3, label4, label5, label6, label7, label8, label9, label10, label11, label12, label13, label14, label15, label16 };
+            gCheckBoxs = new CheckBox[] { checkBox1, checkBox2, checkBox3, checkBox4, checkBox5, checkBox6, checkBox7, checkBox8, checkBox9, checkBox10, checkBox11, checkBox12, checkBox13, checkBox14, checkBox15, checkBox16 };
+            gTextBoxs = new TextBox[] { textBox1, textBox2, textBox3, textBox4, textBox5, textBox6, textBox7, textBox8, textBox9, textBox10, textBox11, textBox12, textBox13, textBox14, textBox15, textBox16 };
+            glblListBoxs = new Label[] { lblListBox1, lblListBox2, lblListBox3, lblListBox4, lblListBox5, lblListBox6, lblListBox7, lblListBox8, lblListBox9, lblListBox10, lblListBox11, lblListBox12, lblListBox13, lblListBox14, lblListBox15, lblListBox16 };
+        }
+
+        //窗口载入
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            //1、读取MAC地址，取前两位
+            string gsMACAddress = new Computer().MacAddress;
+            if (gsMACAddress == "" || gsMACAddress == "unknow")
+            {
+                gsMACAddress = "MACFAILDZZY";
+            }
+            string gsMAC3rd = gsMACAddress.Substring(0, 2);
+            //2、读取注册表中license，和Form3Lie一样验证
+            RegistryKey gsAppKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Prirevik\CiYuZuHe");
+            if (gsAppKey != null)
+            {
+                string gsLicense = Convert.ToString(gsAppKey.GetValue("license"));
+                if (gsLicense.Length > 7 && gsLicense.Contains(@"OU") == true)//包含OU
+                {
+                    gbRegistered = gsMACAddress == "MACFAILDZZY" || gsLicense.Contains(gsMAC3rd);
+                }
+                gsAppKey.Close();
+            }
+            //3、读取当前目录的配置文件
+            cf.fileName = AppDomain.CurrentDomain.BaseDirectory + "\\config.ini";
+            //4、先显示列数，ShowLieShu会取消隐藏列的勾选，之后再恢复勾选
+            string strLieShu = cf["LieShu"];
+            if (!string.IsNullOrEmpty(strLieShu))
+            {
+                try
+                {
+                    nudLieShu.Value = Convert.ToDecimal(strLieShu);
+                }
+                catch (Exception)
+                {
+                }
+            }
+            ShowLieShu(decimal.ToInt32(nudLieShu.Value));
+            //5、加载配置文件
+            this.LoadConfig();
+        }
+
         /// <summary>
         /// Empty or missing keys leave the designer values in place. The title is restored first,
         /// then the method, the files, the column names, the ticks and the spacing.
@@ -833,5 +919,625 @@ namespace CiYuZuHe
             }
         }
 
+    
+
+        #region 列3～8的导入和编辑
+
+        ////// 拖放TXT文件
+        private void listBoxCiYu3_DragEnter(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                e.Effect = DragDropEffects.All;
+            }
+        }
+
+        private void listBoxCiYu3_DragDrop(object sender, DragEventArgs e)
+        {
+            string[] filePath = (string[])e.Data.GetData(DataFormats.FileDrop);
+            foreach (string item in filePath)
+            {
+                if (File.Exists(item))
+                {
+                    if (Path.GetExtension(item).ToLower() == ".txt")
+                    {
+                        LoadTxtToListBoxCiYu(listBoxCiYu3, glistsCiYu3, item);
+                        cf["Txt3"] = item; // 设置配置文件
+                        lblListBox3.Text = listBoxCiYu3.Items.Count.ToString() + "个";
+                    }
+                    else
+                    {
+                        MessageBox.Show("请将txt文本文档拖入列表3，每行一个词语！", "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        listBoxCiYu3.Focus();
+                        return;
+                    }
+                }
+            }
+        }
+
+        // 打开TXT文件
+        private void 加载txt文本文件LToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog OpenFileDialog1 = new OpenFileDialog();
+            OpenFileDialog1.Filter = "txt文本文件(*.txt)|*.txt";
+            OpenFileDialog1.RestoreDirectory = true;
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                LoadTxtToListBoxCiYu(listBoxCiYu3, glistsCiYu3, OpenFileDialog1.FileName);
+                cf["Txt3"] = OpenFileDialog1.FileName;
+            }
+            lblListBox3.Text = listBoxCiYu3.Items.Count.ToString() + "个";
+        }
+
+        // 删除选中项
+        private void 删除选中DToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            if (listBoxCiYu3.SelectedItems.Count <= 0)
+            {
+                return;
+            }
+            for (int i = listBoxCiYu3.Items.Count - 1; i >= 0; i--)
+            {
+                listBoxCiYu3.Items.Remove(listBoxCiYu3.SelectedItem);
+            }
+            glistsCiYu3.Clear();
+            for (int k = 0; k < listBoxCiYu3.Items.Count; k++)
+            {
+                glistsCiYu3.Add(listBoxCiYu3.Items[k].ToString());
+            }
+            lblListBox3.Text = listBoxCiYu3.Items.Count.ToString() + "个";
+        }
+
+        // 清空所有项目
+        private void 清空列表CToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            listBoxCiYu3.Items.Clear();
+            glistsCiYu3.Clear();
+            lblListBox3.Text = "0个";
+        }
+
+        // 全选
+        private void 全选AToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < listBoxCiYu3.Items.Count; i++)
+            {
+                listBoxCiYu3.SelectedIndex = i;
+            }
+        }
+
+        // 取消选择
+        private void 全不选NToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            listBoxCiYu3.ClearSelected();
+        }
+
+        // 粘贴
+        private void 粘贴PToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            IDataObject dataObjectClipbard = Clipboard.GetDataObject();
+            if (dataObjectClipbard.GetDataPresent(DataFormats.Text))
+            {
+                LoadStringToListBoxCiYu(listBoxCiYu3, glistsCiYu3, (string)dataObjectClipbard.GetData(DataFormats.Text));
+            }
+            lblListBox3.Text = listBoxCiYu3.Items.Count.ToString() + "个";
+        }
+
+        // 字体设置
+        private void 设置字体FToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            FontDialog fontDialog = new FontDialog();
+            fontDialog.AllowScriptChange = true; // 允许使用脚本字体（即非英语）
+            fontDialog.ShowColor = true; // 显示颜色
+            fontDialog.Font = listBoxCiYu3.Font;
+            fontDialog.Color = listBoxCiYu3.ForeColor;
+            if (fontDialog.ShowDialog() != DialogResult.Cancel)
+            {
+                listBoxCiYu3.Font = fontDialog.Font;
+                listBoxCiYu3.ForeColor = fontDialog.Color;
+            }
+        }
+
+        ////// 拖放TXT文件
+        private void listBoxCiYu4_DragEnter(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                e.Effect = DragDropEffects.All;
+            }
+        }
+
+        private void listBoxCiYu4_DragDrop(object sender, DragEventArgs e)
+        {
+            string[] filePath = (string[])e.Data.GetData(DataFormats.FileDrop);
+            foreach (string item in filePath)
+            {
+                if (File.Exists(item))
+                {
+                    if (Path.GetExtension(item).ToLower() == ".txt")
+                    {
+                        LoadTxtToListBoxCiYu(listBoxCiYu4, glistsCiYu4, item);
+                        cf["Txt4"] = item; // 设置配置文件
+                        lblListBox4.Text = listBoxCiYu4.Items.Count.ToString() + "个";
+                    }
+                    else
+                    {
+                        MessageBox.Show("请将txt文本文档拖入列表4，每行一个词语！", "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        listBoxCiYu4.Focus();
+                        return;
+                    }
+                }
+            }
+        }
+
+        // 打开TXT文件
+        private void 加载txt文本文件LToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog OpenFileDialog1 = new OpenFileDialog();
+            OpenFileDialog1.Filter = "txt文本文件(*.txt)|*.txt";
+            OpenFileDialog1.RestoreDirectory = true;
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                LoadTxtToListBoxCiYu(listBoxCiYu4, glistsCiYu4, OpenFileDialog1.FileName);
+                cf["Txt4"] = OpenFileDialog1.FileName;
+            }
+            lblListBox4.Text = listBoxCiYu4.Items.Count.ToString() + "个";
+        }
+
+        // 删除选中项
+        private void 删除选中DToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            if (listBoxCiYu4.SelectedItems.Count <= 0)
+            {
+                return;
+            }
+            for (int i = listBoxCiYu4.Items.Count - 1; i >= 0; i--)
+            {
+                listBoxCiYu4.Items.Remove(listBoxCiYu4.SelectedItem);
+            }
+            glistsCiYu4.Clear();
+            for (int k = 0; k < listBoxCiYu4.Items.Count; k++)
+            {
+                glistsCiYu4.Add(listBoxCiYu4.Items[k].ToString());
+            }
+            lblListBox4.Text = listBoxCiYu4.Items.Count.ToString() + "个";
+        }
+
+        // 清空所有项目
+        private void 清空列表CToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            listBoxCiYu4.Items.Clear();
+            glistsCiYu4.Clear();
+            lblListBox4.Text = "0个";
+        }
+
+        // 全选
+        private void 全选AToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < listBoxCiYu4.Items.Count; i++)
+            {
+                listBoxCiYu4.SelectedIndex = i;
+            }
+        }
+
+        // 取消选择
+        private void 全不选NToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            listBoxCiYu4.ClearSelected();
+        }
+
+        // 粘贴
+        private void 粘贴PToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            IDataObject dataObjectClipbard = Clipboard.GetDataObject();
+            if (dataObjectClipbard.GetDataPresent(DataFormats.Text))
+            {
+                LoadStringToListBoxCiYu(listBoxCiYu4, glistsCiYu4, (string)dataObjectClipbard.GetData(DataFormats.Text));
+            }
+            lblListBox4.Text = listBoxCiYu4.Items.Count.ToString() + "个";
+        }
+
+        // 字体设置
+        private void 设置字体FToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            FontDialog fontDialog = new FontDialog();
+            fontDialog.AllowScriptChange = true; // 允许使用脚本字体（即非英语）
+            fontDialog.ShowColor = true; // 显示颜色
+            fontDialog.Font = listBoxCiYu4.Font;
+            fontDialog.Color = listBoxCiYu4.ForeColor;
+            if (fontDialog.ShowDialog() != DialogResult.Cancel)
+            {
+                listBoxCiYu4.Font = fontDialog.Font;
+                listBoxCiYu4.ForeColor = fontDialog.Color;
+            }
+        }
+
+        ////// 拖放TXT文件
+        private void listBoxCiYu5_DragEnter(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                e.Effect = DragDropEffects.All;
+            }
+        }
+
+        private void listBoxCiYu5_DragDrop(object sender, DragEventArgs e)
+        {
+            string[] filePath = (string[])e.Data.GetData(DataFormats.FileDrop);
+            foreach (string item in filePath)
+            {
+                if (File.Exists(item))
+                {
+                    if (Path.GetExtension(item).ToLower() == ".txt")
+                    {
+                        LoadTxtToListBoxCiYu(listBoxCiYu5, glistsCiYu5, item);
+                        cf["Txt5"] = item; // 设置配置文件
+                        lblListBox5.Text = listBoxCiYu5.Items.Count.ToString() + "个";
+                    }
+                    else
+                    {
+                        MessageBox.Show("请将txt文本文档拖入列表5，每行一个词语！", "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        listBoxCiYu5.Focus();
+                        return;
+                    }
+                }
+            }
+        }
+
+        // 打开TXT文件
+        private void 加载txt文本文件LToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog OpenFileDialog1 = new OpenFileDialog();
+            OpenFileDialog1.Filter = "txt文本文件(*.txt)|*.txt";
+            OpenFileDialog1.RestoreDirectory = true;
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                LoadTxtToListBoxCiYu(listBoxCiYu5, glistsCiYu5, OpenFileDialog1.FileName);
+                cf["Txt5"] = OpenFileDialog1.FileName;
+            }
+            lblListBox5.Text = listBoxCiYu5.Items.Count.ToString() + "个";
+        }
+
+        // 删除选中项
+        private void 删除选中DToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            if (listBoxCiYu5.SelectedItems.Count <= 0)
+            {
+                return;
+            }
+            for (int i = listBoxCiYu5.Items.Count - 1; i >= 0; i--)
+            {
+                listBoxCiYu5.Items.Remove(listBoxCiYu5.SelectedItem);
+            }
+            glistsCiYu5.Clear();
+            for (int k = 0; k < listBoxCiYu5.Items.Count; k++)
+            {
+                glistsCiYu5.Add(listBoxCiYu5.Items[k].ToString());
+            }
+            lblListBox5.Text = listBoxCiYu5.Items.Count.ToString() + "个";
+        }
+
+        // 清空所有项目
+        private void 清空列表CToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            listBoxCiYu5.Items.Clear();
+            glistsCiYu5.Clear();
+            lblListBox5.Text = "0个";
+        }
+
+        // 全选
+        private void 全选AToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < listBoxCiYu5.Items.Count; i++)
+            {
+                listBoxCiYu5.SelectedIndex = i;
+            }
+        }
+
+        // 取消选择
+        private void 全不选NToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            listBoxCiYu5.ClearSelected();
+        }
+
+        // 粘贴
+        private void 粘贴PToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            IDataObject dataObjectClipbard = Clipboard.GetDataObject();
+            if (dataObjectClipbard.GetDataPresent(DataFormats.Text))
+            {
+                LoadStringToListBoxCiYu(listBoxCiYu5, glistsCiYu5, (string)dataObjectClipbard.GetData(DataFormats.Text));
+            }
+            lblListBox5.Text = listBoxCiYu5.Items.Count.ToString() + "个";
+        }
+
+        // 字体设置
+        private void 设置字体FToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            FontDialog fontDialog = new FontDialog();
+            fontDialog.AllowScriptChange = true; // 允许使用脚本字体（即非英语）
+            fontDialog.ShowColor = true; // 显示颜色
+            fontDialog.Font = listBoxCiYu5.Font;
+            fontDialog.Color = listBoxCiYu5.ForeColor;
+            if (fontDialog.ShowDialog() != DialogResult.Cancel)
+            {
+                listBoxCiYu5.Font = fontDialog.Font;
+                listBoxCiYu5.ForeColor = fontDialog.Color;
+            }
+        }
+
+        ////// 拖放TXT文件
+        private void listBoxCiYu6_DragEnter(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                e.Effect = DragDropEffects.All;
+            }
+        }
+
+        private void listBoxCiYu6_DragDrop(object sender, DragEventArgs e)
+        {
+            string[] filePath = (string[])e.Data.GetData(DataFormats.FileDrop);
+            foreach (string item in filePath)
+            {
+                if (File.Exists(item))
+                {
+                    if (Path.GetExtension(item).ToLower() == ".txt")
+                    {
+                        LoadTxtToListBoxCiYu(listBoxCiYu6, glistsCiYu6, item);
+                        cf["Txt6"] = item; // 设置配置文件
+                        lblListBox6.Text = listBoxCiYu6.Items.Count.ToString() + "个";
+                    }
+                    else
+                    {
+                        MessageBox.Show("请将txt文本文档拖入列表6，每行一个词语！", "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        listBoxCiYu6.Focus();
+                        return;
+                    }
+                }
+            }
+        }
+
+        // 打开TXT文件
+        private void 加载txt文本文件LToolStripMenuItem5_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog OpenFileDialog1 = new OpenFileDialog();
+            OpenFileDialog1.Filter = "txt文本文件(*.txt)|*.txt";
+            OpenFileDialog1.RestoreDirectory = true;
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                LoadTxtToListBoxCiYu(listBoxCiYu6, glistsCiYu6, OpenFileDialog1.FileName);
+                cf["Txt6"] = OpenFileDialog1.FileName;
+            }
+            lblListBox6.Text = listBoxCiYu6.Items.Count.ToString() + "个";
+        }
+
+        // 删除选中项
+        private void 删除选中DToolStripMenuItem5_Click(object sender, EventArgs e)
+        {
+            if (listBoxCiYu6.SelectedItems.Count <= 0)
+            {
+                return;
+            }
+            for (int i = listBoxCiYu6.Items.Count - 1; i >= 0; i--)
+            {
+                listBoxCiYu6.Items.Remove(listBoxCiYu6.SelectedItem);
+            }
+            glistsCiYu6.Clear();
+            for (int k = 0; k < listBoxCiYu6.Items.Count; k++)
+            {
+                glistsCiYu6.Add(listBoxCiYu6.Items[k].ToString());
+            }
+            lblListBox6.Text = listBoxCiYu6.Items.Count.ToString() + "个";
+        }
+
+        // 清空所有项目
+        private void 清空列表CToolStripMenuItem5_Click(object sender, EventArgs e)
+        {
+            listBoxCiYu6.Items.Clear();
+            glistsCiYu6.Clear();
+            lblListBox6.Text = "0个";
+        }
+
+        // 全选
+        private void 全选AToolStripMenuItem5_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < listBoxCiYu6.Items.Count; i++)
+            {
+                listBoxCiYu6.SelectedIndex = i;
+            }
+        }
+
+        // 取消选择
+        private void 全不选NToolStripMenuItem5_Click(object sender, EventArgs e)
+        {
+            listBoxCiYu6.ClearSelected();
+        }
+
+        // 粘贴
+        private void 粘贴PToolStripMenuItem5_Click(object sender, EventArgs e)
+        {
+            IDataObject dataObjectClipbard = Clipboard.GetDataObject();
+            if (dataObjectClipbard.GetDataPresent(DataFormats.Text))
+            {
+                LoadStringToListBoxCiYu(listBoxCiYu6, glistsCiYu6, (string)dataObjectClipbard.GetData(DataFormats.Text));
+            }
+            lblListBox6.Text = listBoxCiYu6.Items.Count.ToString() + "个";
+        }
+
+        // 字体设置
+        private void 设置字体FToolStripMenuItem5_Click(object sender, EventArgs e)
+        {
+            FontDialog fontDialog = new FontDialog();
+            fontDialog.AllowScriptChange = true; // 允许使用脚本字体（即非英语）
+            fontDialog.ShowColor = true; // 显示颜色
+            fontDialog.Font = listBoxCiYu6.Font;
+            fontDialog.Color = listBoxCiYu6.ForeColor;
+            if (fontDialog.ShowDialog() != DialogResult.Cancel)
+            {
+                listBoxCiYu6.Font = fontDialog.Font;
+                listBoxCiYu6.ForeColor = fontDialog.Color;
+            }
+        }
+
+        ////// 拖放TXT文件
+        private void listBoxCiYu7_DragEnter(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                e.Effect = DragDropEffects.All;
+            }
+        }
+
+        private void listBoxCiYu7_DragDrop(object sender, DragEventArgs e)
+        {
+            string[] filePath = (string[])e.Data.GetData(DataFormats.FileDrop);
+            foreach (string item in filePath)
+            {
+                if (File.Exists(item))
+                {
+                    if (Path.GetExtension(item).ToLower() == ".txt")
+                    {
+                        LoadTxtToListBoxCiYu(listBoxCiYu7, glistsCiYu7, item);
+                        cf["Txt7"] = item; // 设置配置文件
+                        lblListBox7.Text = listBoxCiYu7.Items.Count.ToString() + "个";
+                    }
+                    else
+                    {
+                        MessageBox.Show("请将txt文本文档拖入列表7，每行一个词语！", "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        listBoxCiYu7.Focus();
+                        return;
+                    }
+                }
+            }
+        }
+
+        // 打开TXT文件
+        private void 加载txt文本文件LToolStripMenuItem6_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog OpenFileDialog1 = new OpenFileDialog();
+            OpenFileDialog1.Filter = "txt文本文件(*.txt)|*.txt";
+            OpenFileDialog1.RestoreDirectory = true;
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                LoadTxtToListBoxCiYu(listBoxCiYu7, glistsCiYu7, OpenFileDialog1.FileName);
+                cf["Txt7"] = OpenFileDialog1.FileName;
+            }
+            lblListBox7.Text = listBoxCiYu7.Items.Count.ToString() + "个";
+        }
+
+        // 删除选中项
+        private void 删除选中DToolStripMenuItem6_Click(object sender, EventArgs e)
+        {
+            if (listBoxCiYu7.SelectedItems.Count <= 0)
+            {
+                return;
+            }
+            for (int i = listBoxCiYu7.Items.Count - 1; i >= 0; i--)
+            {
+                listBoxCiYu7.Items.Remove(listBoxCiYu7.SelectedItem);
+            }
+            glistsCiYu7.Clear();
+            for (int k = 0; k < listBoxCiYu7.Items.Count; k++)
+            {
+                glistsCiYu7.Add(listBoxCiYu7.Items[k].ToString());
+            }
+            lblListBox7.Text = listBoxCiYu7.Items.Count.ToString() + "个";
+        }
+
+        // 清空所有项目
+        private void 清空列表CToolStripMenuItem6_Click(object sender, EventArgs e)
+        {
+            listBoxCiYu7.Items.Clear();
+            glistsCiYu7.Clear();
+            lblListBox7.Text = "0个";
+        }
+
+        // 全选
+        private void 全选AToolStripMenuItem6_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < listBoxCiYu7.Items.Count; i++)
+            {
+                listBoxCiYu7.SelectedIndex = i;
+            }
+        }
+
+        // 取消选择
+        private void 全不选NToolStripMenuItem6_Click(object sender, EventArgs e)
+        {
+            listBoxCiYu7.ClearSelected();
+        }
+
+        // 粘贴
+        private void 粘贴PToolStripMenuItem6_Click(object sender, EventArgs e)
+        {
+            IDataObject dataObjectClipbard = Clipboard.GetDataObject();
+            if (dataObjectClipbard.GetDataPresent(DataFormats.Text))
+            {
+                LoadStringToListBoxCiYu(listBoxCiYu7, glistsCiYu7, (string)dataObjectClipbard.GetData(DataFormats.Text));
+            }
+            lblListBox7.Text = listBoxCiYu7.Items.Count.ToString() + "个";
+        }
+
+        // 字体设置
+        private void 设置字体FToolStripMenuItem6_Click(object sender, EventArgs e)
+        {
+            FontDialog fontDialog = new FontDialog();
+            fontDialog.AllowScriptChange = true; // 允许使用脚本字体（即非英语）
+            fontDialog.ShowColor = true; // 显示颜色
+            fontDialog.Font = listBoxCiYu7.Font;
+            fontDialog.Color = listBoxCiYu7.ForeColor;
+            if (fontDialog.ShowDialog() != DialogResult.Cancel)
+            {
+                listBoxCiYu7.Font = fontDialog.Font;
+                listBoxCiYu7.ForeColor = fontDialog.Color;
+            }
+        }
+
+        ////// 拖放TXT文件
+        private void listBoxCiYu8_DragEnter(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                e.Effect = DragDropEffects.All;
+            }
+        }
+
+        private void listBoxCiYu8_DragDrop(object sender, DragEventArgs e)
+        {
+            string[] filePath = (string[])e.Data.GetData(DataFormats.FileDrop);
+            foreach (string item in filePath)
+            {
+                if (File.Exists(item))
+                {
+                    if (Path.GetExtension(item).ToLower() == ".txt")
+                    {
+                        LoadTxtToListBoxCiYu(listBoxCiYu8, glistsCiYu8, item);
+                        cf["Txt8"] = item; // 设置配置文件
+                        lblListBox8.Text = listBoxCiYu8.Items.Count.ToString() + "个";
+                    }
+                    else
+                    {
+                        MessageBox.Show("请将txt文本文档拖入列表8，每行一个词语！", "消息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        listBoxCiYu8.Focus();
+                        return;
+                    }
+                }
+            }
+        }
+
+        // 打开TXT文件
+        private void toolStripMenuItem28_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog OpenFileDialog1 = new OpenFileDialog();
+            OpenFileDialog1.Filter = "txt文本文件(*.txt)|*.txt";
+            OpenFileDialog1.RestoreDirectory = true;
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                LoadTxtToListBoxCiYu(listBoxCiYu8, glistsCiYu8, OpenFileDialog1.FileName);
+                cf["Txt8"] = OpenFileDialog1.FileName;
+            }
+            lblListBox8.Text = listBoxCiYu8.Items.Count.ToString() + "个";
+        }
+        #endregion
     }
 }

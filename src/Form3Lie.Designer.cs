@@ -254,7 +254,6 @@ namespace CiYuZuHe
             // 
             // 打乱顺序LToolStripMenuItem
             // 
-            this.打乱顺序LToolStripMenuItem.Enabled = false;
             this.打乱顺序LToolStripMenuItem.Name = "打乱顺序LToolStripMenuItem";
             this.打乱顺序LToolStripMenuItem.Size = new System.Drawing.Size(141, 22);
             this.打乱顺序LToolStripMenuItem.Text = "打乱顺序(&L)";

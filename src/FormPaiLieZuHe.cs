@@ -1,0 +1,43 @@
+using System.Windows.Forms;
+
+namespace CiYuZuHe
+{
+    /// <summary>
+    /// 窗体排列和组合
+    /// </summary>
+    public class FormPaiLieZuHe : Form
+    {
+        private Label label1;
+
+        public FormPaiLieZuHe()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.label1 = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(24, 24);
+            this.label1.Name = "label1";
+            this.label1.TabIndex = 0;
+            this.label1.Text = "排列和组合";
+            // 
+            // FormPaiLieZuHe
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(480, 160);
+            this.Controls.Add(this.label1);
+            this.Name = "FormPaiLieZuHe";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "排列和组合";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
