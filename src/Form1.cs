@@ -919,8 +919,6 @@ namespace CiYuZuHe
             }
         }
 
-    
-
         #region 列3～8的导入和编辑
 
         ////// 拖放TXT文件
