@@ -40,8 +40,8 @@ namespace CiYuZuHe.Tests
             string pending = Application.StartupPath + "\\update.exe.new";
             File.WriteAllText(pending, "new updater");
 
-            // The program is started from its own folder, where the updater swap looks for the file.
-            Environment.CurrentDirectory = Application.StartupPath;
+            // Started from another folder, the updater swap still looks beside the program.
+            Environment.CurrentDirectory = Path.GetTempPath();
             Form1 form = Ui.Shown(new Form1());
             Assert.Equal("我的组合", form.Text);
             Assert.True(Ui.Get<RadioButton>(form, "radioButtonCiYu1221").Checked);
@@ -121,7 +121,6 @@ namespace CiYuZuHe.Tests
             Assert.Equal(4, list.SelectedItems.Count);
             Ui.Click(form, "全不选NToolStripMenuItem2_Click");
             Assert.Empty(list.SelectedItems);
-            // Mono's ListBox does not shift the selection when an item is removed, so one row is deleted here.
             list.SetSelected(1, true);
             Ui.Click(form, "删除选中DToolStripMenuItem2_Click");
             Assert.Equal(new[] { "甲", "丙", "丁" }, Ui.Items(list));

@@ -19,10 +19,8 @@ namespace CiYuZuHe
             // 删除所有选中项
             for (int i = listBoxCiYu8.Items.Count - 1; i >= 0; i--)
             {
-                // Items.Remove takes out whatever SelectedItem points to at that moment, which is
-                // the first of the entries still selected. Running the loop once per entry in the
-                // box is therefore enough to remove every selected entry, however they are spread.
-                listBoxCiYu8.Items.Remove(listBoxCiYu8.SelectedItem);
+                // Each selected entry is removed by its index, so an equal word elsewhere stays.
+                if (listBoxCiYu8.GetSelected(i)) { listBoxCiYu8.Items.RemoveAt(i); }
             }
             // 清除动态数组，添加listBox中的元素
             glistsCiYu8.Clear();
@@ -190,9 +188,8 @@ namespace CiYuZuHe
             // 删除所有选中项
             for (int i = listBoxCiYu9.Items.Count - 1; i >= 0; i--)
             {
-                // Each pass removes the current first selected entry, so one pass per entry in the
-                // box covers every selection.
-                listBoxCiYu9.Items.Remove(listBoxCiYu9.SelectedItem);
+                // Each selected entry is removed by its index, so an equal word elsewhere stays.
+                if (listBoxCiYu9.GetSelected(i)) { listBoxCiYu9.Items.RemoveAt(i); }
             }
             // 清除枚举，添加listBox中的元素
             glistsCiYu9.Clear();
@@ -332,9 +329,8 @@ namespace CiYuZuHe
             // 删除所有选中项
             for (int i = listBoxCiYu10.Items.Count - 1; i >= 0; i--)
             {
-                // Removal goes through SelectedItem, the first remaining selected entry, once per
-                // entry in the box.
-                listBoxCiYu10.Items.Remove(listBoxCiYu10.SelectedItem);
+                // Each selected entry is removed by its index, so an equal word elsewhere stays.
+                if (listBoxCiYu10.GetSelected(i)) { listBoxCiYu10.Items.RemoveAt(i); }
             }
             // 清除动态数组，添加listBox中的元素
             glistsCiYu10.Clear();
@@ -468,9 +464,8 @@ namespace CiYuZuHe
             // 删除所有选中项
             for (int i = listBoxCiYu11.Items.Count - 1; i >= 0; i--)
             {
-                // Each pass removes the first entry that is still selected. The box's item count
-                // bounds how many passes are needed.
-                listBoxCiYu11.Items.Remove(listBoxCiYu11.SelectedItem);
+                // Each selected entry is removed by its index, so an equal word elsewhere stays.
+                if (listBoxCiYu11.GetSelected(i)) { listBoxCiYu11.Items.RemoveAt(i); }
             }
             // 清除枚举，添加listBox中的元素
             glistsCiYu11.Clear();
@@ -604,9 +599,8 @@ namespace CiYuZuHe
             // 删除所有选中项
             for (int i = listBoxCiYu12.Items.Count - 1; i >= 0; i--)
             {
-                // SelectedItem moves to the next selected entry after each removal, so the loop
-                // clears the whole selection.
-                listBoxCiYu12.Items.Remove(listBoxCiYu12.SelectedItem);
+                // Each selected entry is removed by its index, so an equal word elsewhere stays.
+                if (listBoxCiYu12.GetSelected(i)) { listBoxCiYu12.Items.RemoveAt(i); }
             }
             // 清除枚举，添加listBox中的元素
             glistsCiYu12.Clear();
@@ -741,9 +735,8 @@ namespace CiYuZuHe
             // 删除所有选中项
             for (int i = listBoxCiYu13.Items.Count - 1; i >= 0; i--)
             {
-                // Same removal scheme as the other lists: the first selected entry goes on each
-                // pass, once per entry.
-                listBoxCiYu13.Items.Remove(listBoxCiYu13.SelectedItem);
+                // Each selected entry is removed by its index, so an equal word elsewhere stays.
+                if (listBoxCiYu13.GetSelected(i)) { listBoxCiYu13.Items.RemoveAt(i); }
             }
             // 清除枚举，添加listBox中的元素
             glistsCiYu13.Clear();
@@ -876,9 +869,8 @@ namespace CiYuZuHe
             // 删除所有选中项
             for (int i = listBoxCiYu14.Items.Count - 1; i >= 0; i--)
             {
-                // Each Remove drops the entry that SelectedItem currently names, until the
-                // selected ones are gone.
-                listBoxCiYu14.Items.Remove(listBoxCiYu14.SelectedItem);
+                // Each selected entry is removed by its index, so an equal word elsewhere stays.
+                if (listBoxCiYu14.GetSelected(i)) { listBoxCiYu14.Items.RemoveAt(i); }
             }
             // 清除枚举，添加listBox中的元素
             glistsCiYu14.Clear();
@@ -1011,9 +1003,8 @@ namespace CiYuZuHe
             // 删除所有选中项
             for (int i = listBoxCiYu15.Items.Count - 1; i >= 0; i--)
             {
-                // The loop runs once per entry so that every selected entry is reached through
-                // SelectedItem.
-                listBoxCiYu15.Items.Remove(listBoxCiYu15.SelectedItem);
+                // Each selected entry is removed by its index, so an equal word elsewhere stays.
+                if (listBoxCiYu15.GetSelected(i)) { listBoxCiYu15.Items.RemoveAt(i); }
             }
             // 清除枚举，添加listBox中的元素
             glistsCiYu15.Clear();

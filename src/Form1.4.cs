@@ -39,9 +39,9 @@ namespace CiYuZuHe
 			}
 			//--------------------------------
 			for (int i = listBoxCiYu16.Items.Count-1; i >= 0; i--) {
-				// Each pass removes the first item still selected, so running once per item is
-				// always enough to clear every selected item.
-				listBoxCiYu16.Items.Remove(listBoxCiYu16.SelectedItem);
+				// Each selected row is removed by its index, from the end, so an equal word
+				// elsewhere in the list stays.
+				if (listBoxCiYu16.GetSelected(i)) { listBoxCiYu16.Items.RemoveAt(i); }
 			}
 			//---------------------
 			glistsCiYu16.Clear();
@@ -260,13 +260,13 @@ namespace CiYuZuHe
 			// A pending file is named after its target with ".new" appended, for example
 			// "update.exe.new".
 			string strNewName = sFileName + ".new";
-			if (!File.Exists(strNewName)) {
+			if (!File.Exists(Application.StartupPath + "\\" + strNewName)) {
 				// With no pending file there is nothing to swap, and the current file stays as it
 				// is.
 				return;
 			}
 			//------------------------
-			bool bOldExist = File.Exists(sFileName);
+			bool bOldExist = File.Exists(Application.StartupPath + "\\" + sFileName);
 			string strStartupPath = Application.StartupPath;
 			string strFullName_old = strStartupPath + "\\" + sFileName;
 			string strFullName_new = strStartupPath + "\\" + strNewName;

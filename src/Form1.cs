@@ -713,7 +713,7 @@ namespace CiYuZuHe
             if (this.listBoxCiYu1.SelectedItems.Count <= 0) { return; }
             for (int i = this.listBoxCiYu1.Items.Count - 1; i >= 0; --i)
             {
-                this.listBoxCiYu1.Items.Remove(this.listBoxCiYu1.SelectedItem);
+                if (this.listBoxCiYu1.GetSelected(i)) { this.listBoxCiYu1.Items.RemoveAt(i); }
             }
             // glistsCiYu1 is rebuilt from the box after removal, so the two stay equal in content
             // and order.
@@ -860,7 +860,7 @@ namespace CiYuZuHe
             if (this.listBoxCiYu2.SelectedItems.Count <= 0) { return; }
             for (int i = this.listBoxCiYu2.Items.Count - 1; i >= 0; --i)
             {
-                this.listBoxCiYu2.Items.Remove(this.listBoxCiYu2.SelectedItem);
+                if (this.listBoxCiYu2.GetSelected(i)) { this.listBoxCiYu2.Items.RemoveAt(i); }
             }
             // glistsCiYu2 is rebuilt from the box so both collections stay in step after items are
             // removed.
@@ -976,7 +976,7 @@ namespace CiYuZuHe
             }
             for (int i = listBoxCiYu3.Items.Count - 1; i >= 0; i--)
             {
-                listBoxCiYu3.Items.Remove(listBoxCiYu3.SelectedItem);
+                if (listBoxCiYu3.GetSelected(i)) { listBoxCiYu3.Items.RemoveAt(i); }
             }
             glistsCiYu3.Clear();
             for (int k = 0; k < listBoxCiYu3.Items.Count; k++)
@@ -1090,7 +1090,7 @@ namespace CiYuZuHe
             }
             for (int i = listBoxCiYu4.Items.Count - 1; i >= 0; i--)
             {
-                listBoxCiYu4.Items.Remove(listBoxCiYu4.SelectedItem);
+                if (listBoxCiYu4.GetSelected(i)) { listBoxCiYu4.Items.RemoveAt(i); }
             }
             glistsCiYu4.Clear();
             for (int k = 0; k < listBoxCiYu4.Items.Count; k++)
@@ -1204,7 +1204,7 @@ namespace CiYuZuHe
             }
             for (int i = listBoxCiYu5.Items.Count - 1; i >= 0; i--)
             {
-                listBoxCiYu5.Items.Remove(listBoxCiYu5.SelectedItem);
+                if (listBoxCiYu5.GetSelected(i)) { listBoxCiYu5.Items.RemoveAt(i); }
             }
             glistsCiYu5.Clear();
             for (int k = 0; k < listBoxCiYu5.Items.Count; k++)
@@ -1318,7 +1318,7 @@ namespace CiYuZuHe
             }
             for (int i = listBoxCiYu6.Items.Count - 1; i >= 0; i--)
             {
-                listBoxCiYu6.Items.Remove(listBoxCiYu6.SelectedItem);
+                if (listBoxCiYu6.GetSelected(i)) { listBoxCiYu6.Items.RemoveAt(i); }
             }
             glistsCiYu6.Clear();
             for (int k = 0; k < listBoxCiYu6.Items.Count; k++)
@@ -1432,7 +1432,7 @@ namespace CiYuZuHe
             }
             for (int i = listBoxCiYu7.Items.Count - 1; i >= 0; i--)
             {
-                listBoxCiYu7.Items.Remove(listBoxCiYu7.SelectedItem);
+                if (listBoxCiYu7.GetSelected(i)) { listBoxCiYu7.Items.RemoveAt(i); }
             }
             glistsCiYu7.Clear();
             for (int k = 0; k < listBoxCiYu7.Items.Count; k++)

@@ -147,7 +147,7 @@ namespace CiYuZuHe
                 sContent = sr.ReadToEnd();
                 sr.Close();
             }
-            string[] sLines = sContent.Trim().Split(new string[] {"\r\n" }, StringSplitOptions.RemoveEmptyEntries);//一行一行的分割
+            string[] sLines = sContent.Trim().Split(new string[] {"\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);//一行一行的分割
             foreach (string sBuildLine in sLines)
             {
                 if (listBox.Items.Count >= 5 && this.gbRegistered == false) //5行，未注册退出
@@ -251,7 +251,7 @@ namespace CiYuZuHe
             //逆序删除
             for (int i = listBoxCiYu1.Items.Count - 1; i >= 0; i--)
             {
-                listBoxCiYu1.Items.Remove(this.listBoxCiYu1.SelectedItem); //显示到ListBox
+                if (listBoxCiYu1.GetSelected(i)) { listBoxCiYu1.Items.RemoveAt(i); } //显示到ListBox
             }
             //数据重新载入
             this.glistsCiYu1.Clear();
@@ -365,7 +365,7 @@ namespace CiYuZuHe
             //逆序删除
             for (int i = listBoxCiYu2.Items.Count - 1; i >= 0; i--)
             {
-                listBoxCiYu2.Items.Remove(this.listBoxCiYu2.SelectedItem); //显示到ListBox
+                if (listBoxCiYu2.GetSelected(i)) { listBoxCiYu2.Items.RemoveAt(i); } //显示到ListBox
             }
             //数据重新载入
             this.glistsCiYu2.Clear();
@@ -477,7 +477,7 @@ namespace CiYuZuHe
             //逆序删除
             for (int i = listBoxCiYu3.Items.Count - 1; i >= 0; i--)
             {
-                listBoxCiYu3.Items.Remove(this.listBoxCiYu3.SelectedItem); //显示到ListBox
+                if (listBoxCiYu3.GetSelected(i)) { listBoxCiYu3.Items.RemoveAt(i); } //显示到ListBox
             }
             //数据重新载入
             this.glistsCiYu3.Clear();
@@ -643,11 +643,12 @@ namespace CiYuZuHe
             }
             //2、随机把List放入ListBox
             int iRandom = 0;
+            Random random = new Random(); //一个随机数对象，循环中新建会得到相同的时间种子
             //清空列表
             listBoxZuHe.Items.Clear();
             while (iLen > 1)
             {
-                iRandom = new Random().Next(0, iLen); //产生随机数
+                iRandom = random.Next(0, iLen); //产生随机数
                 listBoxZuHe.Items.Add(listTemp[iRandom]); //列表显示
                 listTemp.RemoveAt(iRandom);//清除已经使用
                 iLen--;

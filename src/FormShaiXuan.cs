@@ -60,10 +60,14 @@ namespace CiYuZuHe {
         if (2 == szCiYuZuHe.Count()) {
           lblCiYu1.Text = szCiYuZuHe[0];
           lblCiYu2.Text = szCiYuZuHe[1];
-          stZuHe.nStatus = 1;
-          // Writes the changed copy back into the list.
-          gListSTZuHe[gnIndex] = stZuHe;
-          gnZuHeToDo--;
+          // Only a pair still at status 0 moves to 1 and shifts the counters; a saved pair keeps 2.
+          if (0 == stZuHe.nStatus) {
+            stZuHe.nStatus = 1;
+            // Writes the changed copy back into the list.
+            gListSTZuHe[gnIndex] = stZuHe;
+            gnZuHeDone++;
+            gnZuHeToDo--;
+          }
           lblStatus.Text = "共有" + gnZuHeTotal.ToString() + "条词语组合，其中未筛选" + gnZuHeToDo.ToString() + "条，已筛选" + gnZuHeDone.ToString() + "条（已保存" + gnZuHeSaved.ToString() + "条）。当前是第" + (gnIndex + 1).ToString() + "条，状态：正在筛选。";
         }
       } else {
