@@ -260,16 +260,16 @@ namespace CiYuZuHe
 			// A pending file is named after its target with ".new" appended, for example
 			// "update.exe.new".
 			string strNewName = sFileName + ".new";
-			if (!File.Exists(Application.StartupPath + "\\" + strNewName)) {
+			string strStartupPath = Application.StartupPath;
+			string strFullName_old = strStartupPath + "\\" + sFileName;
+			string strFullName_new = strStartupPath + "\\" + strNewName;
+			if (!File.Exists(strFullName_new)) {
 				// With no pending file there is nothing to swap, and the current file stays as it
 				// is.
 				return;
 			}
 			//------------------------
-			bool bOldExist = File.Exists(Application.StartupPath + "\\" + sFileName);
-			string strStartupPath = Application.StartupPath;
-			string strFullName_old = strStartupPath + "\\" + sFileName;
-			string strFullName_new = strStartupPath + "\\" + strNewName;
+			bool bOldExist = File.Exists(strFullName_old);
 			//---------------
 			if (!bOldExist) {
 				// With no current file, the pending one is simply renamed into place.
