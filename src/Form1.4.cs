@@ -235,14 +235,14 @@ namespace CiYuZuHe
 		protected void StartUpdate()
 		{
 			string strStartupPath = Application.StartupPath;
-			string strSelfFullName = strStartupPath + "\\update.exe";
+			string strUpdateFullName = strStartupPath + "\\update.exe";
 			// Swap in any pending "update.exe.new" first, so the launch below runs the newest
 			// updater.
 			RenameNewFile("update.exe");
 			//--------------------------------------
-			if (File.Exists(strSelfFullName)) {
+			if (File.Exists(strUpdateFullName)) {
 				ProcessStartInfo processStartInfo = new ProcessStartInfo();
-				processStartInfo.FileName = strSelfFullName;
+				processStartInfo.FileName = strUpdateFullName;
 				processStartInfo.Arguments = "启动更新软件:update";
 				processStartInfo.WindowStyle = ProcessWindowStyle.Minimized;
 				processStartInfo.WorkingDirectory = strStartupPath;

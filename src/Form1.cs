@@ -629,8 +629,8 @@ namespace CiYuZuHe
             // Only "\r\n" separates entries, so lines ending in a lone "\n" stay joined in one
             // entry. The outer Trim drops leading and trailing blank lines, and RemoveEmptyEntries
             // drops empty ones between them.
-            string[] emails = fileContent.Trim().Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-            foreach (var item in emails)
+            string[] lines = fileContent.Trim().Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            foreach (var item in lines)
             {
                 // The cap counts listBox items, not file lines. Whitespace-only lines that are
                 // skipped below don't use up any of the five places.
@@ -772,8 +772,8 @@ namespace CiYuZuHe
         /// </summary>
         private void LoadStringToListBoxCiYu(ListBox paraListBox, List<string> paraListsCiYu, string parasContent)
         {
-            string[] emails = parasContent.Trim().Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-            foreach (var item in emails)
+            string[] lines = parasContent.Trim().Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            foreach (var item in lines)
             {
                 if ((paraListBox.Items.Count >= 5) && !this.gbRegistered)
                 {

@@ -198,17 +198,17 @@ namespace CiYuZuHe
         {
             //1、获取拖入文件名
             Array ary = (Array)e.Data.GetData(DataFormats.FileDrop);
-            foreach (string sufile in ary)
+            foreach (string sFile in ary)
             {
                 //2、判断文件是否存在
-                if (File.Exists(sufile))
+                if (File.Exists(sFile))
                 {
-                    if (Path.GetExtension(sufile).ToLower() == ".txt")
+                    if (Path.GetExtension(sFile).ToLower() == ".txt")
                     {
                         //3、加载Txt到List
-                        this.LoadTxtToListBoxCiYu(listBoxCiYu1, this.glistsCiYu1, sufile);
+                        this.LoadTxtToListBoxCiYu(listBoxCiYu1, this.glistsCiYu1, sFile);
                         //4.写配置文件
-                        this.cf["Txt3-1"] = sufile;
+                        this.cf["Txt3-1"] = sFile;
                         //5.列表框显示
                         this.lblListBox1.Text = this.listBoxCiYu1.Items.Count.ToString() + "个";
 
@@ -313,17 +313,17 @@ namespace CiYuZuHe
         {
             //1、获取拖入文件名
             Array ary = (Array)e.Data.GetData(DataFormats.FileDrop);
-            foreach (string sufile in ary)
+            foreach (string sFile in ary)
             {
                 //2、判断文件是否存在
-                if (File.Exists(sufile))
+                if (File.Exists(sFile))
                 {
-                    if (Path.GetExtension(sufile).ToLower() == ".txt")
+                    if (Path.GetExtension(sFile).ToLower() == ".txt")
                     {
                         //3、加载Txt到List
-                        this.LoadTxtToListBoxCiYu(listBoxCiYu2, this.glistsCiYu2, sufile);
+                        this.LoadTxtToListBoxCiYu(listBoxCiYu2, this.glistsCiYu2, sFile);
                         //4.写配置文件
-                        this.cf["Txt3-2"] = sufile;
+                        this.cf["Txt3-2"] = sFile;
                         //5.列表框显示
                         this.lblListBox2.Text = this.listBoxCiYu2.Items.Count.ToString() + "个";
 
@@ -426,17 +426,17 @@ namespace CiYuZuHe
         {
             //1、获取拖入文件名
             Array ary = (Array)e.Data.GetData(DataFormats.FileDrop);
-            foreach (string sufile in ary)
+            foreach (string sFile in ary)
             {
                 //2、判断文件是否存在
-                if (File.Exists(sufile))
+                if (File.Exists(sFile))
                 {
-                    if (Path.GetExtension(sufile).ToLower() == ".txt")
+                    if (Path.GetExtension(sFile).ToLower() == ".txt")
                     {
                         //3、加载Txt到List
-                        this.LoadTxtToListBoxCiYu(listBoxCiYu3, this.glistsCiYu3, sufile);
+                        this.LoadTxtToListBoxCiYu(listBoxCiYu3, this.glistsCiYu3, sFile);
                         //4.写配置文件
-                        this.cf["Txt3-3"] = sufile;
+                        this.cf["Txt3-3"] = sFile;
                         //5.列表框显示
                         this.lblListBox3.Text = this.listBoxCiYu3.Items.Count.ToString() + "个";
 

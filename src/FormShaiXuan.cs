@@ -277,9 +277,9 @@ namespace CiYuZuHe {
           sbZuHe.Append(stThis.sZuHe + ":" + stThis.nStatus.ToString() + "\r\n");
         }
         //创建一个文件流
-        using (StreamWriter sr = new StreamWriter(Application.StartupPath + @"\\ZuHe.txt", false, Encoding.UTF8)) {
-          sr.Write(sbZuHe.ToString());
-          sr.Close();
+        using (StreamWriter sw = new StreamWriter(Application.StartupPath + @"\\ZuHe.txt", false, Encoding.UTF8)) {
+          sw.Write(sbZuHe.ToString());
+          sw.Close();
         }
         this.Close();
       }
