@@ -235,8 +235,8 @@ namespace CiYuZuHe
                 if (0 < listBoxCiYu12.SelectedItems.Count)
                 {
                     glistsCiYu12.Clear();
-                    int nCount = listBoxCiYu12.SelectedItems.Count;
-                    for (int i = 0; i < nCount; ++i)
+                    nCount12 = listBoxCiYu12.SelectedItems.Count;
+                    for (int i = 0; i < nCount12; ++i)
                     {
                         glistsCiYu12.Add(listBoxCiYu12.SelectedItems[i].ToString());
                     }
@@ -379,7 +379,6 @@ namespace CiYuZuHe
                 }
                 else
                 {
-                    ListBox listBoxTmp = gListBoxs[gListIndex[0]];
                     List<string> glistsCiYuTmp = gListListCiYuArray[gListIndex[0]];
                     int nCiYuCount = glistsCiYuTmp.Count;
                     if (0 == nCiYuCount)
@@ -557,7 +556,6 @@ namespace CiYuZuHe
                 {
                     // Every-combination mode: start from the first checked list, then multiply by
                     // each later checked list. The first list must not be empty.
-                    ListBox listBoxTmp = gListBoxs[gListIndex[0]];
                     List<string> glistsCiYuTmp = gListListCiYuArray[gListIndex[0]];
                     int nCiYuCount = glistsCiYuTmp.Count;
                     if (0 == nCiYuCount)

@@ -103,8 +103,7 @@ namespace CiYuZuHe
         /// </summary>
         private void LoadConfig()
         {
-            string strConfig = string.Empty;
-            strConfig = cf["MainTitle"];
+            string strConfig = cf["MainTitle"];
             if (!string.IsNullOrEmpty(strConfig))
             {
                 Text = strConfig;
@@ -230,7 +229,6 @@ namespace CiYuZuHe
 
             // Column names are restored only when they are non-empty, so an empty key never blanks
             // a designer caption.
-            strConfig = string.Empty;
             strConfig = cf["LieMing1"];
             if (!string.IsNullOrEmpty(strConfig))
             {

@@ -664,7 +664,7 @@ namespace CiYuZuHe
         private void btnZuHe_Click(object sender, EventArgs e)
         {
             //连接符号
-            string sLianJieFu = cbLianJieFu.Text.ToString();
+            string sLianJieFu = cbLianJieFu.Text;
             if ("无空格" == sLianJieFu)
             {
                 sLianJieFu = ""; //不加空格
