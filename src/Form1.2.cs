@@ -741,7 +741,7 @@ namespace CiYuZuHe
             }
             // The file is overwritten on every run (append = false). Encoding.UTF8 writes a byte
             // order mark first.
-            using (StreamWriter swTmp = new StreamWriter(Application.StartupPath + "\\" + "\\ZuHe.txt", false, Encoding.UTF8))
+            using (StreamWriter swTmp = new StreamWriter(Application.StartupPath + "\\ZuHe.txt", false, Encoding.UTF8))
             {
                 swTmp.Write(sContent.ToString());
                 swTmp.Close();
@@ -790,7 +790,7 @@ namespace CiYuZuHe
             //清空listBoxSaved
             listBoxSaved.Items.Clear();
             //读取txt到listBoxToDo
-            string strPath = Application.StartupPath + "\\" + "\\ZuHe.txt";
+            string strPath = Application.StartupPath + "\\ZuHe.txt";
             // With no file, both lists stay empty after being cleared above.
             if (false == File.Exists(strPath))
             {

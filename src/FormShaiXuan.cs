@@ -102,7 +102,7 @@ namespace CiYuZuHe {
       gnZuHeToDo = 0;
       gnZuHeSaved = 0;
       //创建一个文件流
-      string szPath = Application.StartupPath + @"\\ZuHe.txt";
+      string szPath = Application.StartupPath + "\\ZuHe.txt";
       string szData = string.Empty;
       StreamReader fsRead = new StreamReader(szPath, Encoding.UTF8); //创建Streamreader流文件读取类，编码方式使用UTF8
       szData = fsRead.ReadToEnd();
@@ -277,7 +277,7 @@ namespace CiYuZuHe {
           sbZuHe.Append(stThis.sZuHe + ":" + stThis.nStatus.ToString() + "\r\n");
         }
         //创建一个文件流
-        using (StreamWriter sw = new StreamWriter(Application.StartupPath + @"\\ZuHe.txt", false, Encoding.UTF8)) {
+        using (StreamWriter sw = new StreamWriter(Application.StartupPath + "\\ZuHe.txt", false, Encoding.UTF8)) {
           sw.Write(sbZuHe.ToString());
           sw.Close();
         }
