@@ -578,7 +578,7 @@ namespace CiYuZuHe
                     }
                     else
                     {
-                        // nCount always holds the current result size; the loop at 558 reads only
+                        // nCount always holds the current result size; the loop below reads only
                         // that many entries.
                         glistsResult = new List<string>(glistsCiYuTmp);
                         nCount = glistsResult.Count();

@@ -5,7 +5,7 @@ namespace CiYuZuHe
 {
     public partial class Form1
     {
-        #region ListBoxCiYu8
+        #region ListBoxCiYu8～16
 
         private void toolStripMenuItem29_Click(object sender, System.EventArgs e)
         {

@@ -13,7 +13,7 @@ namespace CiYuZuHe
 {
 	public partial class Form1 : Form
 	{
-		#region 第16行词语导入
+		#region 第16列词语导入
 
 		void toolStripMenuItem84_Click(object sender, EventArgs e)
 		{
